@@ -17,16 +17,13 @@ public class dar_velocidad : MonoBehaviour {
 	void FixedUpdate () 
 	{
 
-		// Holds speed constant after bounces. Diagonals are √2 longer, so a speed of 2 starts at
-		// 2.83 until this runs.
-		miself.velocity = miself.velocity.normalized * velocidad_asign;
+		// Holds speed constant after bounces.
+		miself.velocity = miself.velocity.normalized * constantSpeed;
 	}
     void OnEnable()
     {
 		miself = GetComponent<Rigidbody2D>();
-		// This overwrites the inspector value, so each re-enable draws below the last result and
-		// the range shrinks toward 0.2.
-		velocidad_asign = Random.Range(.2f, velocidad_asign);
+		constantSpeed = Random.Range(.2f, velocidad_asign);
 		// The int overload excludes 5, giving 1 to 4.
 		int num = Random.Range(1,5);
 		if(num == 1)
@@ -37,7 +34,7 @@ public class dar_velocidad : MonoBehaviour {
                 spawnDir = new Vector2(-1f, -1f);
 		else if(num == 4)
                 spawnDir = new Vector2(-1f, 1f);
-		miself.velocity = spawnDir * velocidad_asign;
+		miself.velocity = spawnDir.normalized * constantSpeed;
     }
 
    

@@ -27,4 +27,20 @@ public class GameTests
     public void Texts_turn_Spanish_on_a_Spanish_system(string culture, string expected) =>
         Assert.StartsWith(expected, Run(culture));
 
+    [Fact]
+    public void An_enemy_holds_the_speed_it_drew()
+    {
+        var enemy = new GameObject();
+        var body = enemy.AddComponent<Rigidbody2D>();
+        var script = enemy.AddComponent<dar_velocidad>();
+        script.velocidad_asign = 2;
+        enemy.SendMessage("OnEnable");
+        enemy.SendMessage("OnEnable");
+        var speed = body.velocity.Length();
+        Assert.Equal(2, script.velocidad_asign);
+        Assert.InRange(speed, .2f, 2);
+        body.velocity *= -3;
+        enemy.SendMessage("FixedUpdate");
+        Assert.Equal(speed, body.velocity.Length(), 4);
+    }
 }
