@@ -13,7 +13,7 @@ public class dar_velocidad : MonoBehaviour {
     Rigidbody2D miself;
     Vector2 spawnDir;
     float constantSpeed;
-    float smoothingF1factor;
+    float smoothingFactor;
 	void FixedUpdate () 
 	{
 
